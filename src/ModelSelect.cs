@@ -52,8 +52,8 @@ public class ModelSelect : MonoBehaviour {
 	public void ChangeSelectedModelIndex(int modelIndex)
 	{
 		if (nSelectedModel > -1) {
-			GameObject.Find ("btn_model_" + nSelectedModel).GetComponent<Image> ().color = Color.white;
-			GameObject.Find ("btn_model_" + nSelectedModel).GetComponent<btnClickEvent> ().SetSelectedFlag (false);
+			GameObject.Find ("btn_modeloption_" + nSelectedModel).GetComponent<Image> ().color = Color.white;
+			GameObject.Find ("btn_modeloption_" + nSelectedModel).GetComponent<btnClickEvent> ().SetSelectedFlag (false);
 		}
 
 		if (modelIndex == nSelectedModel) {

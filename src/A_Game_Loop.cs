@@ -1,8 +1,9 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
-/// The program's start and loop. One instance is kept across scenes: it loads the main menu, and
-/// once a new game has started, the chosen model in Level1.
+/// The program's start and loop. One instance is kept across scenes: it loads the main menu, once a
+/// new game has started the chosen model in Level1, and counts a trial down.
 /// </summary>
 public class A_Game_Loop : MonoBehaviour {
 
@@ -38,6 +39,29 @@ public class A_Game_Loop : MonoBehaviour {
 			ModelCard.load_model_card_information (Game.current.model.model_id);
 			ModelCard.load_button_names_and_animations (Game.current.model.model_id);
 			player_loaded = true;
+			restore_in_app_purchase ();
+		}
+
+		if (ModelCard.user_activated_trial) {
+			ModelCard.in_app_purchase_trial_time -= Time.deltaTime;
+			if (ModelCard.in_app_purchase_trial_time <= 0) {
+				ModelCard.update_in_app_purchase_when_trial_time_is_up ();
+			}
+			else {
+				GameObject.Find("lbl_purchase_trial").GetComponent<Text>().text = string.Format("{0}:{1:00}",(int)ModelCard.in_app_purchase_trial_time/60,(int)ModelCard.in_app_purchase_trial_time%60);
+			}
+		}
+	}
+
+	/// <summary>
+	/// What an earlier run saved: a purchase unlocks the game again, and a trial counts as used.
+	/// </summary>
+	void restore_in_app_purchase () {
+		if (PlayerPrefs.GetInt("bought_full_version") == 1) {
+			ModelCard.user_just_bought_full_version ();
+		}
+		else if (PlayerPrefs.GetInt("trial_activated") == 1) {
+			ModelCard.update_in_app_purchase_when_trial_time_is_up ();
 		}
 	}
 

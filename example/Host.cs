@@ -180,6 +180,10 @@ public static class Host {
 		return found;
 	}
 
+	public static Vector3 purchase_panel_scale () {
+		return GameObject.Find("pnl_purchase_menu").transform.localScale;
+	}
+
 	public static int count_locked_animations () {
 		int locked = 0;
 		for (int i = 0; i < ModelCard.animation_name.Length; i ++) {

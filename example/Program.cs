@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 /// <summary>
-/// Runs the program as Unity would: the main menu, a tap on a model button, Start, then Level1.
+/// Runs the program as Unity would: the main menu, a tap on a model button, Start, then Level1,
+/// where the trial is tapped and runs out. It never buys.
 /// Arguments: [model button, default 0] [collider name].
 /// </summary>
 public static class Program {
@@ -41,5 +43,12 @@ public static class Program {
 			int bone = ModelCard.get_selected_body_part(args[1]);
 			Console.WriteLine("Body part " + args[1] + ": bone " + bone + ", \"" + ModelCard.body_part_name[bone] + "\"");
 		}
+
+		ModelCard.activate_trial();
+		Console.WriteLine("Trial: " + Host.text("lbl_purchase_trial") + ", purchase panel " + Host.purchase_panel_scale() + ", locked: " + Host.count_locked_animations() + " of " + animations.Count);
+		for (int second = 0; second <= ModelCard.in_app_purchase_trial_time_duration && ModelCard.user_activated_trial; second ++) {
+			Host.frame(1);
+		}
+		Console.WriteLine("Purchase title: " + Host.text("lbl_purchase_title") + ", trial: " + Host.text("lbl_purchase_trial") + ", trial button " + (GameObject.Find("btn_purchase_trial").GetComponent<Button>().interactable ? "on" : "off") + ", purchase panel " + Host.purchase_panel_scale() + ", locked: " + Host.count_locked_animations() + " of " + animations.Count);
 	}
 }

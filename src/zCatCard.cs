@@ -260,7 +260,7 @@ public class zCatCard : MonoBehaviour
 	{
 		// The array is sized from number_of_clips, so set_ani_name_label can only write indices
 		// below this value.
-		ModelCard.number_of_clips = 38;								// How many buttons will we need as well?
+		ModelCard.number_of_clips = 39;								// How many buttons will we need as well?
 		ModelCard.animation_name = new string[ModelCard.number_of_clips];					// How many animations does this model have?
 
 		A_Game_Loop.persistant.animation_frame = 0.031f;

@@ -369,6 +369,8 @@ public class zTRexCard : MonoBehaviour {
 		
 		ModelCard.body_part_adjusting_axis				= new int[ 56 ];
 		ModelCard.body_part_default_rotation_axis		= new int[ 56 ];
+		ModelCard.body_part_rolling_axis				= new int[ 56 ];
+		ModelCard.body_part_lever_axis					= new int[ 56 ];
 		
 		// Index 3 is the fourth registered bone, "Mid Back". If bones are reordered above it, this
 		// value must change with them.

@@ -165,6 +165,15 @@ public static class Host {
 		frame(1 / 60f);
 	}
 
+	/// <summary>
+	/// Runs one-second frames until the trial has ended, for no longer than the trial lasts.
+	/// </summary>
+	public static void run_out_the_trial () {
+		for (int second = 0; second <= ModelCard.in_app_purchase_trial_time_duration && ModelCard.user_activated_trial; second ++) {
+			frame(1);
+		}
+	}
+
 	public static string text (string name) {
 		return GameObject.Find(name).GetComponent<Text>().text;
 	}

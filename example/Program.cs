@@ -46,9 +46,7 @@ public static class Program {
 
 		ModelCard.activate_trial();
 		Console.WriteLine("Trial: " + Host.text("lbl_purchase_trial") + ", purchase panel " + Host.purchase_panel_scale() + ", locked: " + Host.count_locked_animations() + " of " + animations.Count);
-		for (int second = 0; second <= ModelCard.in_app_purchase_trial_time_duration && ModelCard.user_activated_trial; second ++) {
-			Host.frame(1);
-		}
+		Host.run_out_the_trial();
 		Console.WriteLine("Purchase title: " + Host.text("lbl_purchase_title") + ", trial: " + Host.text("lbl_purchase_trial") + ", trial button " + (GameObject.Find("btn_purchase_trial").GetComponent<Button>().interactable ? "on" : "off") + ", purchase panel " + Host.purchase_panel_scale() + ", locked: " + Host.count_locked_animations() + " of " + animations.Count);
 	}
 }

@@ -27,12 +27,6 @@ public class PurchaseTests {
 		load_level1();
 	}
 
-	static void run_out_the_trial () {
-		for (int second = 0; second <= 300 && ModelCard.user_activated_trial; second ++) {
-			Host.frame(1);
-		}
-	}
-
 	static bool interactable (string name) {
 		return GameObject.Find(name).GetComponent<Button>().interactable;
 	}
@@ -46,7 +40,7 @@ public class PurchaseTests {
 
 		Host.frame(1.5f);
 		Assert.Equal("4:58", Host.text("lbl_purchase_trial"));
-		run_out_the_trial();
+		Host.run_out_the_trial();
 
 		Assert.Equal(36, Host.count_locked_animations());
 		Assert.True(GameObject.Find("img_skin_lock_1_1").GetComponent<Image>().enabled);
@@ -90,7 +84,7 @@ public class PurchaseTests {
 	public void an_owner_whose_trial_ends_keeps_everything () {
 		ModelCard.user_just_bought_full_version();
 		ModelCard.activate_trial();
-		run_out_the_trial();
+		Host.run_out_the_trial();
 		Assert.Equal(0, Host.count_locked_animations());
 		Assert.Equal(Vector3.zero, Host.purchase_panel_scale());
 		Assert.Equal("Used", Host.text("lbl_purchase_trial"));

@@ -122,7 +122,7 @@ public class zCatCard : MonoBehaviour
 			ModelCard.uses_skin_option_2 = false;					// Does this model have a skin option #2? If true, put in the default value		
 			ModelCard.uses_skin_option_3 = false;					// Does this model have a skin option #3? If true, put in the default value
 			ModelCard.uses_platform_options = true;					// Does this model use platform options? If true, put in the default value
-			ModelCard.default_platform = 5;
+			ModelCard.default_platform = 2;
 			ModelCard.default_background = 0;						// Light Blue Backdrop
 			break;
 			
@@ -246,7 +246,7 @@ public class zCatCard : MonoBehaviour
 		ModelCard.set_background_image("grassandsky");
 		ModelCard.set_background_sprite_end();
 		
-		ModelCard.set_background_skybox_begin(4);		// How many background options do we have?		
+		ModelCard.set_background_skybox_begin(3);		// How many background options do we have?		
 		ModelCard.set_background_skybox("basic_blue");			// In order, code them below
 		ModelCard.set_background_skybox("basic_grass");	
 		ModelCard.set_background_skybox("basic_sand");	

@@ -262,6 +262,7 @@ public class zEagleCard : MonoBehaviour
         ModelCard.animation_name = new string[44];
 
         ModelCard.number_of_clips = 44;
+        animation_listing_number = 0;
 
         // Playback goes back to clip 0 before the list is rebuilt, so it never points at a slot
         // from the previous listing.
@@ -320,6 +321,8 @@ public class zEagleCard : MonoBehaviour
         set_ani_name_label("LookAroundOnTree", "Survey on Tree");
         set_ani_name_label("GroomingOnTree", "Groom on Tree");
         set_ani_name_label("SoarFromTree", "Takeoff from Tree");
+
+        ModelCard.disable_the_rest_of_buttons_starting_with(animation_listing_number);
     }
 
 
@@ -370,6 +373,7 @@ public class zEagleCard : MonoBehaviour
         //ORDER MATTERS
 
         ModelCard.body_origin_index = 0; //Pelvis
+        body_bone_number = 0;
 
         set_body_part_info("Pelvis", "Pelvis", 2, 0, 1, -1);
 

@@ -36,7 +36,7 @@ public class CardTests {
 		card.load_animations_skins_backgrounds_and_labels(model_id);
 	}
 
-	static void assert_loaded (string model_name, int bones, string first_animation, int animations, bool hides_unused_animation_buttons = true) {
+	static void assert_loaded (string model_name, int bones, string first_animation, int animations) {
 		Assert.Equal(model_name, ModelCard.model_name);
 		Assert.Equal(bones, Game.current.model.number_of_bones);
 		Assert.Equal(bones, ModelCard.body_part_lever_axis.Length);
@@ -44,9 +44,7 @@ public class CardTests {
 		Assert.Equal(first_animation, Host.text("lbl_anim_0"));
 		Assert.Equal(animations, ModelCard.animation_name.Length);
 		Assert.NotNull(ModelCard.animation_name[animations - 1]);
-		if (hides_unused_animation_buttons) {
-			Assert.Equal(animations, Host.count_active("btn_anim_", ModelCard.number_of_animation_buttons_total));
-		}
+		Assert.Equal(animations, Host.count_active("btn_anim_", ModelCard.number_of_animation_buttons_total));
 	}
 
 	[Fact]
@@ -61,6 +59,9 @@ public class CardTests {
 	public void cats () {
 		dynamic cats = card<zCatCard>();
 		Assert.Equal(3, ModelCard.number_of_models);
+		load(cats, 1);
+		Assert.Equal("Normal Cat", ModelCard.model_name);
+		Assert.NotNull(ModelCard.platform_material_name[ModelCard.default_platform]);
 		load(cats, 2);
 		assert_loaded("Puffy Cat", 39, "Idle", 39);
 		Assert.Equal("Sleep 3", Host.text("lbl_anim_38"));
@@ -68,10 +69,12 @@ public class CardTests {
 	}
 
 	[Fact]
-	public void eagle_leaves_its_animation_buttons_as_they_are () {
-		load(card<zEagleCard>(), 0);
+	public void eagle_loaded_twice () {
+		dynamic eagle = card<zEagleCard>();
+		load(eagle, 0);
+		load(eagle, 0);
 		Assert.Equal("Eagle Mannequin", ModelCard.app_title);
-		assert_loaded("Bald Eagle", 47, "Flying", 44, false);
+		assert_loaded("Bald Eagle", 47, "Flying", 44);
 		Assert.Equal("Takeoff from Tree", Host.text("lbl_anim_43"));
 	}
 

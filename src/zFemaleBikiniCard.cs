@@ -226,10 +226,10 @@ public class zFemaleBikiniCard : MonoBehaviour {
         ModelCard.skin_option_1_materials[0, 6] = "Materials_Models/mat_britney_body_gold";
         ModelCard.skin_option_1_materials[0, 7] = "Materials_Models/mat_silhouette";
         // Row 1 is the second BodyDownGeo1 slot, and it repeats the underwear colours of row 8 by
-        // option. Options 2 and 4 differ from row 8.
+        // option. Option 4 differs from row 8.
         ModelCard.skin_option_1_materials[1, 0] = "Materials_Models/mat_britney_thong_white"; //underwear off
         ModelCard.skin_option_1_materials[1, 1] = "Materials_Models/mat_britney_thong_blue"; //underwear off
-        ModelCard.skin_option_1_materials[1, 2] = "Materials_Models/mat_britney_bra_pink"; //underwear off
+        ModelCard.skin_option_1_materials[1, 2] = "Materials_Models/mat_britney_thong_pink"; //underwear off
         ModelCard.skin_option_1_materials[1, 3] = "Materials_Models/mat_britney_thong_yellow"; //underwear off
         ModelCard.skin_option_1_materials[1, 4] = "Materials_Models/mat_britney_thong_grey"; //underwear off
         ModelCard.skin_option_1_materials[1, 5] = "Materials_Models/mat_britney_thong_white"; //underwear off

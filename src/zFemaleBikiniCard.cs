@@ -552,8 +552,7 @@ public class zFemaleBikiniCard : MonoBehaviour {
         set_body_part_info("Toes_R", "Right Toes", 0, 2, 1, 2);
         // Both clavicles use y, x and z, not the x, z and y used by the spine.
         set_body_part_info("Scapula_L", "Left Clavicle", 1, 0, 2, -1);
-        // The rolling axis repeats the horizontal axis here, and the same holds for Shoulder_R.
-        set_body_part_info("Shoulder_L", "Left Shoulder", 0, 1, 1, -1);
+        set_body_part_info("Shoulder_L", "Left Shoulder", 0, 1, 2, -1);
         set_body_part_info("Elbow_L", "Left Elbow", 0, 2, 1, 2);
         set_body_part_info("Wrist_L", "Left Wrist", 0, 1, 2, -1);
         set_body_part_info("ThumbFinger1_L", "Thumb Knuckle", 0, 1, 2, 1);
@@ -572,7 +571,7 @@ public class zFemaleBikiniCard : MonoBehaviour {
         set_body_part_info("PinkyFinger2_L", "Small Mid", 0, 1, 2, 1);
         set_body_part_info("PinkyFinger3_L", "Small Tip", 0, 1, 2, 1);
         set_body_part_info("Scapula_R", "Right Clavicle", 1, 0, 2, -1);
-        set_body_part_info("Shoulder_R", "Right Shoulder", 0, 1, 1, -1);
+        set_body_part_info("Shoulder_R", "Right Shoulder", 0, 1, 2, -1);
         set_body_part_info("Elbow_R", "Right Elbow", 0, 2, 1, 2);
         set_body_part_info("Wrist_R", "Right Wrist", 0, 1, 2, -1);
         // Right-hand finger labels repeat the left-hand labels, so two slots share each label

@@ -597,9 +597,7 @@ public class zFemaleCard : MonoBehaviour
 
         //ACB
         set_body_part_info("Scapula_L","Left Clavicle", 1, 0, 2, -1);
-        // Each shoulder passes 1 for both the horizontal and rolling axes, while the other bones
-        // use distinct values.
-        set_body_part_info("Shoulder_L","Left Shoulder",0,1,1,-1);
+        set_body_part_info("Shoulder_L","Left Shoulder",0,1,2,-1);
         set_body_part_info("Elbow_L","Left Elbow",0,2,1,2);
         set_body_part_info("Wrist_L","Left Wrist",0,1,2,-1);
 
@@ -622,7 +620,7 @@ public class zFemaleCard : MonoBehaviour
  
        //ACB
         set_body_part_info("Scapula_R","Right Clavicle", 1, 0, 2, -1);
-        set_body_part_info("Shoulder_R","Right Shoulder",0,1,1,-1);
+        set_body_part_info("Shoulder_R","Right Shoulder",0,1,2,-1);
         set_body_part_info("Elbow_R","Right Elbow",0,2,1,2);
         set_body_part_info("Wrist_R","Right Wrist",0,1,2,-1);
 

@@ -522,8 +522,8 @@ public class zFemaleBikiniCard : MonoBehaviour {
         // come after this call.
         ModelCard.number_of_bones(57); // Do not change this line. If Sarah is missing any bones, then put the corrected number in here (always subtracting one from that number of total bones)
 
-        // Line 437 overwrites this value with b after two calls, which is also 2 today. Reordering
-        // the first bones changes the origin there, not here.
+        // body_origin_index = b after the first two calls overwrites this value, also with 2.
+        // Reordering the first bones changes the origin there, not here.
         ModelCard.body_origin_index = 2; // enter the d index value of the body part that will be used to determine the facing character. In the 3D model file, the facing character is a little cube called FacingDirection_M. However, the position of FacingDirection_M does not always correspond to the true position of the character, so we use our own 'origin' body part instead, so that all models are consistent. When I build a character, I usually look at the character from a 3rd person perspective, and just check off the names that I see in the hierarchy. So, the name of the body part that I correspond to my character's origin is the one I set to this ModelCard.body_origin_index variable.
         // the above line must be below this line  ModelCard.number_of_bones(57);
 

@@ -445,8 +445,8 @@ public class zHorseCard: MonoBehaviour
         set_body_part_info("Horsi_ L Clavicle", "Left Shoulder", 0, 1, 2, -1);
         set_body_part_info("Horsi_ L UpperArm", "Left Elbow", 0, 2, 1, -1);
         set_body_part_info("Horsi_ L Forearm", "Left Knee", 0, 2, 1, 2);
-        // The front hoof and the back hoof at 392 both carry the label "Left Foot" but are
-        // separate bones with their own indexes.
+        // This front hoof and the back hoof "Horsi_ L Foot" both carry the label "Left Foot" but
+        // are separate bones with their own indexes.
         set_body_part_info("Horsi_ L Hand", "Left Foot", 0, 2, 1, 2);
         set_body_part_info("Horsi_ R Clavicle", "Right Shoulder", 0, 1, 2, -1);
         set_body_part_info("Horsi_ R UpperArm", "Right Elbow", 0, 2, 1, -1);

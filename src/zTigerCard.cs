@@ -498,7 +498,7 @@ public class zTigerCard : MonoBehaviour
 
 		// set origin (should always be lowest point on model, in most cases, pelvis or root bone of armature
 		b = 0; // set number body parts,and collider counter to 0 (origin must be first in line, if origin not first adjust origin below)
-		// This value is overwritten at line 452, so the origin ends up at index 3.
+		// This value is overwritten by body_origin_index = b after Spine 2, also with index 3.
 		ModelCard.body_origin_index = 3; // insert index number of origin (if 0 (which it normally should be since it is the origin and should be first) you only need body_origin_index = b; earlier and can erase this)
 		
 		// BODY PART AND COLLIDER COMANDS
@@ -581,7 +581,7 @@ public class zTigerCard : MonoBehaviour
 		// set origin (should always be lowest point on model, in most cases, pelvis or root bone of armature
 		ModelCard.body_origin_index = 2;
 		b = 0; // set body parts and collider counter to 0 (origin must be first in line, if origin not first adjust origin below)
-		// This assignment and the one above are both replaced at line 525.
+		// This assignment and the one above are both replaced by body_origin_index = b after Waist.
 		ModelCard.body_origin_index = b; // insert index number of origin (if 0 (which it normally should be since it is the origin and should be first) you only need body_origin_index = b; earlier and can erase this)
 
 		

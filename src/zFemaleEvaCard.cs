@@ -6,7 +6,7 @@ public class zFemaleEvaCard : MonoBehaviour
 {
     public static zFemaleEvaCard persistant;
 
-    int z_index = 0;
+    int ani_index = 0;
 
     int b_index = 0;
 
@@ -210,7 +210,7 @@ public class zFemaleEvaCard : MonoBehaviour
 
         // Restart from slot 0 so repeated loads overwrite the list instead of running past its
         // end.
-        z_index = 0;
+        ani_index = 0;
 
         set_animation_name_and_label_name("S_Hurray", "Cheer");
 
@@ -426,9 +426,9 @@ public class zFemaleEvaCard : MonoBehaviour
 
         set_animation_name_and_label_name("S_Dying_B", "Death 2");
 
-        // z_index now equals the number of clips registered, so every button from that index on is
+        // ani_index now equals the number of clips registered, so every button from that index on is
         // disabled.
-        ModelCard.disable_the_rest_of_buttons_starting_with(z_index);
+        ModelCard.disable_the_rest_of_buttons_starting_with(ani_index);
     }
 
     /// <summary>
@@ -437,12 +437,12 @@ public class zFemaleEvaCard : MonoBehaviour
     /// </summary>
     void set_animation_name_and_label_name(string code_name, string label_name)
     {
-        ModelCard.animation_name[ z_index ] = code_name;
+        ModelCard.animation_name[ ani_index ] = code_name;
         // Requires a scene object named "lbl_anim_<index>" with a Text component for every index
         // written, e.g. "lbl_anim_0" to "lbl_anim_106"; if one is missing, Find returns null and
         // GetComponent throws.
-        GameObject.Find( "lbl_anim_" + z_index ).GetComponent<Text>().text = label_name;
-        z_index++;
+        GameObject.Find( "lbl_anim_" + ani_index ).GetComponent<Text>().text = label_name;
+        ani_index++;
     }
 
 	/// <summary>

@@ -1,8 +1,8 @@
 /// <summary>
-/// Values the dinosaur cards give ModelCard's int fields.
+/// Values the dinosaur cards give ModelCard's int fields. ModelCard takes platform 0 for Android.
 /// </summary>
 public static class Card_Platform_Interface {
-	public const int high_country = 0;
+	public const int android = 0;
 }
 
 /// <summary>

@@ -74,7 +74,7 @@ public class zTRexCard : MonoBehaviour {
 		//////////////////////////    FILL IN MAIN MENU INFO BELOW    //////////////////////////
 
 		// Platform Type
-		ModelCard.platform_type			= Card_Platform_Interface.high_country;				// This adjusts the model camera settings (including plays)
+		ModelCard.platform_type			= Card_Platform_Interface.android;				// This adjusts the model camera settings (including plays)
 
 		// Brand Name
 		ModelCard.brand_name			= Card_Brand_Interface.actiontoys;					// This loads colors and layouts on the main menu

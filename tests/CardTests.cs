@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// Jobs 8 to 20: each other card, called as ModelCard calls the horse card when it sits on
+/// Each other card, called as ModelCard calls the horse card when it sits on
 /// Model_info, fills ModelCard and Level1's labels. One model id per branch of a card.
 /// </summary>
 public class CardTests {

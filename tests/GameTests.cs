@@ -7,7 +7,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Jobs 1 to 5: the main menu, choosing a model, Start, Level1 and picking a body part, through
+/// The main menu, choosing a model, Start, Level1 and picking a body part, through
 /// A_Game_Loop, btnClickEvent and ModelSelect on the example's scenes.
 /// </summary>
 public class GameTests {

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Jobs 6 and 7: the trial and the full version, in Level1 and on the next run.
+/// The trial and the full version, in Level1 and on the next run.
 /// </summary>
 public class PurchaseTests {
 

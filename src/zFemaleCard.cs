@@ -534,7 +534,7 @@ public class zFemaleCard : MonoBehaviour
         label_index ++;
     }
     /// <summary>
-    /// Writes one entry at bone_index into six parallel ModelCard arrays. Each collider name is the
+    /// Writes one entry at bone_index into seven parallel ModelCard arrays. Each collider name is the
     /// bone name followed by "Collider", for example "Head_M" gives "Head_MCollider". The last four
     /// arguments are axis numbers 0..2. The lever value can also be -1, and -1 appears only in that
     /// slot.

@@ -28,7 +28,7 @@ public class GameTests {
 		Assert.Equal("http://www.bridaTix.com/", ModelCard.app_website);
 		Assert.Equal("Choose a Horse!", ModelCard.choose_model_screen_title);
 		Assert.Equal(new[] { "Arabian", "Thoroughbred", "Clydesdale" }, new[] { Host.text("lbl_modeloption_0"), Host.text("lbl_modeloption_1"), Host.text("lbl_modeloption_2") });
-		Assert.Equal(3, Host.count_active("btn_modeloption_", 8));
+		Assert.Equal(3, Host.count_active("btn_modeloption_", ModelCard.number_of_model_select_buttons));
 		Assert.False(ModelCard.user_bought_full_version);
 	}
 
@@ -87,17 +87,17 @@ public class GameTests {
 		Assert.Equal("Hair", Host.text("lbl_skin_option_2"));
 		Assert.Equal("Walking", Host.text("lbl_anim_0"));
 		Assert.Equal("Standing", Host.text("lbl_anim_26"));
-		Assert.Equal(38, Host.count_active("btn_anim_", 110));
+		Assert.Equal(38, Host.count_active("btn_anim_", ModelCard.number_of_animation_buttons_total));
 		Assert.Equal(36, Host.count_locked_animations());
-		Assert.Equal(8, Host.count_active("btn_skin_option_1_select_", 16));
+		Assert.Equal(8, Host.count_active("btn_skin_option_1_select_", ModelCard.number_of_skin_option_1_buttons_total));
 		Assert.Equal("Materials_Models/Thumbs/img_thumb_horse2_7", GameObject.Find("spr_skin_1_select_7").GetComponent<Image>().overrideSprite.name);
 		Assert.False(GameObject.Find("img_skin_lock_1_0").GetComponent<Image>().enabled);
 		Assert.True(GameObject.Find("img_skin_lock_1_1").GetComponent<Image>().enabled);
-		Assert.Equal(0, Host.count_active("btn_skin_option_3_select_", 16));
+		Assert.Equal(0, Host.count_active("btn_skin_option_3_select_", ModelCard.number_of_skin_option_3_buttons_total));
 		Assert.Equal("Platforms/Thumbs/thumb_floor_roots", GameObject.Find("spr_platform_select_7").GetComponent<Image>().overrideSprite.name);
 		Assert.Null(GameObject.Find("btn_platform_select_8"));
 		Assert.Equal(GameObject.Find("obj_bg_location_5").transform.position, GameObject.Find("btn_background_sprite_5").transform.position);
-		Assert.Equal(3, Host.count_active("btn_background_skybox_", 5));
+		Assert.Equal(3, Host.count_active("btn_background_skybox_", ModelCard.number_of_background_skybox_buttons_total));
 		Assert.Equal("/bridaTix", Host.text("txt_appfolder"));
 	}
 
